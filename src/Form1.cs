@@ -71,6 +71,23 @@ namespace VilogLDC
 
             NetworkInterface[] networkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
             Code.Text = networkInterfaces[1].GetPhysicalAddress().ToString();
+
+            // Mono never raises SerialPort.DataReceived, so poll the open ports there
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                System.Windows.Forms.Timer receiveTimer = new System.Windows.Forms.Timer(components);
+                receiveTimer.Interval = 100;
+                receiveTimer.Tick += ReceiveTimer_Tick;
+                receiveTimer.Start();
+            }
+        }
+
+        private void ReceiveTimer_Tick(object sender, EventArgs e)
+        {
+            if (SerialPort1.IsOpen && SerialPort1.BytesToRead > 0)
+                SerialPort1_DataReceived(SerialPort1, null);
+            if (SerialPort2.IsOpen && SerialPort2.BytesToRead > 0)
+                SerialPort2_DataReceived_1(SerialPort2, null);
         }
         
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
