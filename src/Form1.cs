@@ -147,8 +147,8 @@ namespace VilogLDC
                         {
                             string t = arr[i].Substring(12);
                             string[] arrt = t.Split('_');
-                            TextBox12.Text = arrt[1];
-                            TextBox11.Text = arrt[2];
+                            TextBox11.Text = arrt[1];
+                            TextBox12.Text = arrt[2];
 
                            
                         }
