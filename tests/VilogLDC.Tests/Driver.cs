@@ -8,7 +8,7 @@ namespace VilogLDC.Tests
     using System.Windows.Forms;
     using Xunit;
 
-    // The logger line is shared, so the tests run one after another.
+    // The logger line and Mono's window system are shared, so the tests run one after another.
     [CollectionDefinition("logger", DisableParallelization = true)]
     public class LoggerCollection
     {

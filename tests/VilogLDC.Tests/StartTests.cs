@@ -5,6 +5,7 @@ namespace VilogLDC.Tests
     using System.Windows.Forms;
     using Xunit;
 
+    [Collection("logger")]
     public class StartTests
     {
         [Fact]
