@@ -70,7 +70,7 @@ namespace VilogLDC
             SerialPort2.Close();
 
             NetworkInterface[] networkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
-            Code.Text = networkInterfaces[1].GetPhysicalAddress().ToString();
+            Code.Text = networkInterfaces[networkInterfaces.Length > 1 ? 1 : 0].GetPhysicalAddress().ToString();
 
             // Mono never raises SerialPort.DataReceived, so poll the open ports there
             if (Type.GetType("Mono.Runtime") != null)
@@ -141,7 +141,7 @@ namespace VilogLDC
                 {
                     string[] arr = DeviceParameterString.Split(new[] { "\r\n" }, StringSplitOptions.None);
 
-                    for (int i = 0; i <= arr.Length - 1; i++)
+                    for (int i = 0; i <= arr.Length - 2; i++)
                     {
                         if (arr[i].Contains("AT+PUBTOPIC="))
                         {
@@ -233,6 +233,8 @@ namespace VilogLDC
                 catch (Exception ex)
                 {
                     SerialPort1.Close();
+                    isConnecting = false;
+                    RichTextBox2.Text = "\r" + ex.Message + "\r";
                     return;
                 }
 
@@ -255,14 +257,19 @@ namespace VilogLDC
             Button4.Enabled = false;
         }
 
-        private void Button9_Click(object sender, EventArgs e)
+        private async void Button9_Click(object sender, EventArgs e)
         {
+            Button9.Enabled = false;
+            Button4.Enabled = false;
             RichTextBox2.Text = "\r" + "Configuring, please wait...!" + "\r";
-            Config();
+            await Config();
 
-            System.Threading.Thread.Sleep(5000);
+            await System.Threading.Tasks.Task.Delay(5000);
+            isConfiguring = true;
             SerialPort1.Write("AT+PRO=3,5" + "\r");
-            System.Threading.Thread.Sleep(5000);
+            await System.Threading.Tasks.Task.Delay(5000);
+            Button9.Enabled = true;
+            Button4.Enabled = true;
 
 
         }
@@ -283,9 +290,8 @@ namespace VilogLDC
         }
  
 
-        private void Config()
+        private async System.Threading.Tasks.Task Config()
         {
-            isConfiguring = true;
             if (string.Compare(ComboBox5.Text, "Aichi Tokey") == 0)
                 {
                     
@@ -321,19 +327,19 @@ namespace VilogLDC
 
                     var timenow = System.DateTime.Now;
                     SerialPort1.Write("AT+CFGDEV=01 06 01 0B 0" + (Strings.Mid(Conversion.Hex(timenow.Year),1,1)) + " " + (Strings.Mid(Conversion.Hex(timenow.Year),2,2)) + ",1" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                     SerialPort1.Write("AT+CFGDEV=01 06 01 0C " + (Strings.Right("00" + Conversion.Hex(timenow.Month),2)) + " " + (Strings.Right("00" +Conversion.Hex(timenow.Day),2))+ ",1" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                     SerialPort1.Write("AT+CFGDEV=01 06 01 0D " + (Strings.Right("00" + Conversion.Hex(timenow.Hour),2)) + " " + (Strings.Right("00" +Conversion.Hex(timenow.Minute),2)) + " ,1" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                     SerialPort1.Write("AT+CFGDEV=01 06 01 01 0" + (Strings.Mid(Conversion.Hex(timenow.Year),1,1)) + " " + (Strings.Mid(Conversion.Hex(timenow.Year),2,2)) + ",1" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                     SerialPort1.Write("AT+CFGDEV=01 06 01 02 " + (Strings.Right("00" + Conversion.Hex(timenow.Month),2)) + " " + (Strings.Right("00" + Conversion.Hex(timenow.Day),2))+ ",1" + "\r");                
-                    System.Threading.Thread.Sleep(10000);
-                    SerialPort1.Write("AT+CFGDEV=01 06 01 03 " + (Strings.Right("00" +Conversion.Hex(timenow.Hour +1),2)) + " 00,1" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
+                    SerialPort1.Write("AT+CFGDEV=01 06 01 03 " + (Strings.Right("00" +Conversion.Hex((timenow.Hour + 1) % 24),2)) + " 00,1" + "\r");
+                    await System.Threading.Tasks.Task.Delay(10000);
                     SerialPort1.Write("AT+CFGDEV=01 06 01 04 " + tt + ",1" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                  
                 }
 
@@ -344,81 +350,81 @@ namespace VilogLDC
                     else if (string.Compare(ComboBox3.Text, "5m") == 0)
                     {
                         SerialPort1.Write("AT+TDC=300" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 05,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "10m") == 0)
                     {
                         SerialPort1.Write("AT+TDC=600" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 0A,1"  + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "15m") == 0)
                     {
                         SerialPort1.Write("AT+TDC=900" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 0F,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "30m") == 0)
                     {
                         SerialPort1.Write("AT+TDC=1800" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 1E,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "1h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=3600" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 3C,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "2h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=7200" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 78,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "3h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=10800" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 B4,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "4h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=14400" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 F0,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
                     else if (string.Compare(ComboBox3.Text, "6h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=21600" + "\r");
-                        System.Threading.Thread.Sleep(5000);
+                        await System.Threading.Tasks.Task.Delay(5000);
                         SerialPort1.Write("AT+CFGDEV=01 06 01 04 01 68,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
 
                     else if (string.Compare(ComboBox3.Text, "12h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=43200" + "\r");
-                        System.Threading.Thread.Sleep(5000);
-                        SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 3C,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(5000);
+                        SerialPort1.Write("AT+CFGDEV=01 06 01 04 02 D0,1" + "\r");
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
 
                     else if (string.Compare(ComboBox3.Text, "24h") == 0)
                     {
                         SerialPort1.Write("AT+TDC=86400" + "\r");
-                        System.Threading.Thread.Sleep(5000);
-                        SerialPort1.Write("AT+CFGDEV=01 06 01 04 00 78,1" + "\r");
-                        System.Threading.Thread.Sleep(10000);
+                        await System.Threading.Tasks.Task.Delay(5000);
+                        SerialPort1.Write("AT+CFGDEV=01 06 01 04 05 A0,1" + "\r");
+                        await System.Threading.Tasks.Task.Delay(10000);
                     }
 
 
@@ -426,19 +432,19 @@ namespace VilogLDC
 
                 SerialPort1.Write("AT+SERVADDR=203.0.113.22,1883" + "\r");
                 SerialPort1.Write("AT+5VT=1000" + "\r");
-                System.Threading.Thread.Sleep(1000);
+                await System.Threading.Tasks.Task.Delay(1000);
                 SerialPort1.Write("AT+BAUDR=9600" + "\r");
-                System.Threading.Thread.Sleep(1000);
+                await System.Threading.Tasks.Task.Delay(1000);
                 SerialPort1.Write("AT+PARITY=2" + "\r");
-                System.Threading.Thread.Sleep(1000);
+                await System.Threading.Tasks.Task.Delay(1000);
                 SerialPort1.Write("AT+MBFUN=1" + "\r");
-                System.Threading.Thread.Sleep(1000);
+                await System.Threading.Tasks.Task.Delay(1000);
 
                 SerialPort1.Write("AT+SUBTOPIC=Vilog_" + TextBox11.Text + "_" + TextBox12.Text + "_SUB" + "\r");
-                System.Threading.Thread.Sleep(10000);
+                await System.Threading.Tasks.Task.Delay(10000);
 
                 SerialPort1.Write("AT+PUBTOPIC=Vilog_" + TextBox11.Text + "_" + TextBox12.Text + "_PUB" + "\r");
-                System.Threading.Thread.Sleep(10000);
+                await System.Threading.Tasks.Task.Delay(10000);
 
                 if (string.Compare(ComboBox5.Text, "Aichi Tokei") == 0)
                 {
@@ -449,112 +455,112 @@ namespace VilogLDC
 
 
                     SerialPort1.Write("AT+CMDEAR=1,15" + "\r");
-                    System.Threading.Thread.Sleep(4000);
+                    await System.Threading.Tasks.Task.Delay(4000);
 
                     SerialPort1.Write("AT+COMMAND1=" + addr + " 03 01 10 00 10,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT1=37,2,4~35" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL1=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND2=" + addr + " 03 02 10 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT2=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL2=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND3=" + addr + " 03 02 20 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT3=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL3=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND4=" + addr + " 03 02 30 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT4=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL4=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND5=" + addr + " 03 02 40 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT5=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL5=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND6=" + addr + " 03 02 50 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT6=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL6=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND7=" + addr + " 03 02 60 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT7=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL7=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND8=" + addr + " 03 02 70 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT8=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL8=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMAND9=" + addr + " 03 02 80 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT9=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL9=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMANDA=" + addr + " 03 02 90 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUTA=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDLA=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMANDB=" + addr + " 03 02 A0 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUTB=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDLB=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMANDC=" + addr + " 03 02 B0 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUTC=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDLC=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMANDD=" + addr + " 03 02 C0 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUTD=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDLD=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMANDE=" + addr + " 03 02 D0 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUTE=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDLE=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
                     SerialPort1.Write("AT+COMMANDF=" + addr + " 03 02 E0 00 0F,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUTF=35,2,4~33" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDLF=200" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
 
 
                     ushort logInterval = 5;
@@ -592,7 +598,7 @@ namespace VilogLDC
                     }
 
                     SerialPort1.Write("AT+CLOCKLOG=0,65535," + Conversions.ToString(logInterval) + ",0" + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                 }
 
                 if (string.Compare(ComboBox5.Text, "Krohne") == 0)
@@ -604,27 +610,27 @@ namespace VilogLDC
 
 
                     SerialPort1.Write("AT+CMDEAR=1,15" + "\r");
-                    System.Threading.Thread.Sleep(5000);
+                    await System.Threading.Tasks.Task.Delay(5000);
                     SerialPort1.Write("AT+COMMAND1=" + addr + " 04 0F A2 00 02,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT1=9,2,4~7" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL1=200" + "\r");
-                    System.Threading.Thread.Sleep(1000);
+                    await System.Threading.Tasks.Task.Delay(1000);
 
                     SerialPort1.Write("AT+COMMAND2=" + addr + " 04 0F A8 00 06,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT2=17,2,4~15" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL2=200" + "\r");
-                    System.Threading.Thread.Sleep(1000);
+                    await System.Threading.Tasks.Task.Delay(1000);
 
                     SerialPort1.Write("AT+COMMAND3=" + addr + " 04 0F B6 00 02,1" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+DATACUT3=9,2,4~7" + "\r");
-                    System.Threading.Thread.Sleep(500);
+                    await System.Threading.Tasks.Task.Delay(500);
                     SerialPort1.Write("AT+CMDDL3=200" + "\r");
-                    System.Threading.Thread.Sleep(1000);
+                    await System.Threading.Tasks.Task.Delay(1000);
 
                     ushort downClock = 10;
                     switch (ComboBox3.Text ?? "")
@@ -679,7 +685,7 @@ namespace VilogLDC
 
                         case "24h":
                             {
-                                downClock = 720;
+                                downClock = 1440;
                                 break;
                             }
                     }
@@ -719,7 +725,7 @@ namespace VilogLDC
                     }
 
                     SerialPort1.Write("AT+CLOCKLOG=1,65535," + Conversions.ToString(logInterval) + "," + Conversions.ToString(downClock) + "\r");
-                    System.Threading.Thread.Sleep(10000);
+                    await System.Threading.Tasks.Task.Delay(10000);
                 }
             
         }
