@@ -283,6 +283,8 @@ namespace VilogLDC
             }
             catch (Exception ex)
             {
+                RichTextBox3.Text = ex.Message;
+                return;
             }
 
             RichTextBox1.Clear();
@@ -753,6 +755,7 @@ namespace VilogLDC
                 catch (Exception ex)
                 {
                     SerialPort2.Close();
+                    RichTextBox3.Text = ex.Message;
                 }
             }
         }
@@ -774,6 +777,8 @@ namespace VilogLDC
                 }
                 catch (Exception ex)
                 {
+                    RichTextBox3.Text = ex.Message;
+                    return;
                 }
                 RichTextBox3.Clear();
                 RichTextBox1.Clear();
@@ -796,7 +801,15 @@ namespace VilogLDC
             RichTextBox2.Clear();
             RichTextBox4.Clear();
             debugFileContent = "";
-            SerialPort1.Write("AT+CFG " + "\r");
+            try
+            {
+                SerialPort1.Write("AT+CFG " + "\r");
+            }
+            catch (Exception ex)
+            {
+                RichTextBox4.Text = ex.Message;
+                return;
+            }
             System.Threading.Thread.Sleep(5000);
         }
 
@@ -815,16 +828,17 @@ namespace VilogLDC
                         debugFileContent = debugFileContent.Replace("AT+", "Vilog_");
                     string timestamp = System.DateTime.Now.ToString("yyyyMMddHHmmss");
                     string sourceFile = TextBox1.Text + @"\DebugFile_" + timestamp + ".txt";
-                    var fileStream = new StreamWriter(sourceFile, true);
                     try
                     {
+                        var fileStream = new StreamWriter(sourceFile, true);
                         fileStream.WriteLine(debugFileContent);
+                        fileStream.Close();
                     }
                     catch (Exception ex)
                     {
+                        RichTextBox4.Text = ex.Message;
                     }
 
-                    fileStream.Close();
                 }
             }
             else
@@ -847,7 +861,14 @@ namespace VilogLDC
         {
             RichTextBox2.Clear();
             RichTextBox4.Clear();
-            SerialPort1.Write("AT+GETSENSORVALUE=1" + "\r");
+            try
+            {
+                SerialPort1.Write("AT+GETSENSORVALUE=1" + "\r");
+            }
+            catch (Exception ex)
+            {
+                RichTextBox4.Text = ex.Message;
+            }
         }
 
 		#endregion

@@ -98,6 +98,11 @@ namespace VilogLDC.Tests
         {
             using (var form = Driver.OpenForm())
             {
+                Driver.Click(form, form.TabPage4, form.Button3);
+                Assert.NotEqual("", form.RichTextBox4.Text);
+                Driver.Click(form, form.TabPage4, form.Button13);
+                Assert.NotEqual("", form.RichTextBox4.Text);
+
                 ConnectWithASetting(form);
                 Driver.Click(form, form.TabPage4, form.Button3);
                 Assert.True(Driver.WaitFor(() => form.RichTextBox4.Text.Contains("VILOG_TDC=600")));
@@ -125,6 +130,10 @@ namespace VilogLDC.Tests
 
                 Driver.Click(form, form.TabPage4, form.Button11);
                 Assert.Equal("Please enter folder path", form.RichTextBox4.Text);
+
+                form.TextBox1.Text = Path.Combine(folder, "missing");
+                Driver.Click(form, form.TabPage4, form.Button11);
+                Assert.Contains("missing", form.RichTextBox4.Text);
 
                 form.TextBox1.Text = folder;
                 Driver.Click(form, form.TabPage4, form.Button11);
